@@ -10,4 +10,10 @@ public class NamesListTests {
         Assert.Contains("عبد الرحمن", NamesList.names);
         Assert.Contains("さわらび明朝", NamesList.names);
     }
+
+    [Fact]
+    public void ExampleRefusesACountThatIsNotANumber() {
+        Assert.Equal(1, Program.Main(new[] { "abc" }));
+        Assert.Equal(0, Program.Main(new[] { "2" }));
+    }
 }
